@@ -16,7 +16,7 @@ internal sealed class StartupRunner
 }
 namespace VELMEREX
 {
-	public class AlertDlg : MITEZA_Dialog
+	public partial class AlertDlg : MITEZA_Dialog
 	{
 		public List<FM200AlertObject> Alerts
 		{
@@ -24,7 +24,7 @@ namespace VELMEREX
 			set;
 		}
 
-		public GlobalTimeFormat TimeFmt
+		public GlobalTimeResolution TimeFmt
 		{
 			get;
 			set;
@@ -48,7 +48,8 @@ namespace TALVETIX
 	{
 		NONE,
 		UPPER,
-		LOWER
+		LOWER,
+		SubTypeUndefined = NONE
 	}
 
 	public enum GlobalAlertType
@@ -56,7 +57,9 @@ namespace TALVETIX
 		NONE,
 		FRACTURE_ALERT,
 		WITHIN_ALERT,
-		BEYOND_ALERT
+		BEYOND_ALERT,
+		danger,
+		TypeUndefined = NONE
 	}
 
 	/// <summary>
@@ -69,7 +72,10 @@ namespace TALVETIX
 		ONE,
 		TWO,
 		THREE,
-		FOUR
+		FOUR,
+		Zero = NONE,
+		One = ONE,
+		Two = TWO
 	}
 
 	public enum GlobalGraphicMode
@@ -82,7 +88,10 @@ namespace TALVETIX
 	{
 		NULL,
 		EINS,
-		ZWEI
+		ZWEI,
+		Standard = NULL,
+		Kilo = EINS,
+		Mega = ZWEI
 	}
 
 	public enum GlobalSamplingRate
@@ -99,14 +108,18 @@ namespace TALVETIX
 		SRATE_200 = 0xC8,
 		SRATE_400 = 0x190,
 		SRATE_800 = 0x320,
-		SRATE_1600 = 0x640
+		SRATE_1600 = 0x640,
+		_3_33_Hz = 3,
+		_2_Hz = 2,
+		_1_Hz = 1
 	}
 
 	public enum GlobalStartTrigger
 	{
 		TRIGGER_IMMEDIATE,
 		TRIGGER_CHANGE,
-		TRIGGER_THRESHOLD
+		TRIGGER_THRESHOLD,
+		manual
 	}
 
 	public enum GlobalTimeResolution
@@ -121,6 +134,10 @@ namespace TALVETIX
 		PASCAL,
 		MILLI_NEWTON,
 		MILLI_POUND,
-		GRAM
+		GRAM,
+		N,
+		LBS,
+		kg_kp,
+		inches
 	}
 }

@@ -131,7 +131,7 @@ namespace VELMEREX
 				this.name0 = "default.reg";
 				this.filename0 = "default.reg";
 				this.unit0 = TALVETIX.GlobalUnits.inches;
-				this.level0 = TALVETIX.GlobalLevel.standard;
+				this.level0 = TALVETIX.GlobalLevel.Standard;
 				this.startTime = DateTime.Now;
 				// Stop time is start time plus the 600 second default duration. Each reads
 				// DateTime.Now separately, so the two can differ by a few ticks.
