@@ -119,9 +119,7 @@ namespace VELMEREX
             // Gut für einzeln aufgerufene CompareTo(Object)-Methode.
 
             if (obj1.AlertReferenceStart.dt == obj2.AlertReferenceStart.dt) return 0;
-            // Equality checks the full DateTime, but ordering uses only TimeOfDay, so alerts on
-            // different days sort by clock time alone.
-            if (obj1.AlertReferenceStart.dt.TimeOfDay < obj2.AlertReferenceStart.dt.TimeOfDay) return -1;
+            if (obj1.AlertReferenceStart.dt < obj2.AlertReferenceStart.dt) return -1;
             else return 1;
         }
 
@@ -133,7 +131,7 @@ namespace VELMEREX
             // Gut für einzeln aufgerufene CompareTo(Object)-Methode.
 
             if (obj1.AlertReferenceStart.dt == obj2.AlertReferenceStart.dt) return 0;
-            if (obj1.AlertReferenceStart.dt.TimeOfDay < obj2.AlertReferenceStart.dt.TimeOfDay) return 1;
+            if (obj1.AlertReferenceStart.dt < obj2.AlertReferenceStart.dt) return 1;
             else return -1;
         }
 

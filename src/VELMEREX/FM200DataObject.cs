@@ -42,18 +42,16 @@ namespace VELMEREX
         // Functions
         public static string GetDurationString(DateTime dtDynamic, DateTime dtStart)     // Static Method
         {
-            // Only the minutes and seconds parts are shown, so hours are dropped; 1 h 2 min 5 s
-            // gives "02:05".
+            // Whole minutes and seconds; hours count as minutes, so 1 h 2 min 5 s gives "62:05".
             TimeSpan ts = dtDynamic - dtStart;
-            return ts.Minutes.ToString().PadLeft(2, '0') + ":" + ts.Seconds.ToString().PadLeft(2, '0');
+            return ((int)ts.TotalMinutes).ToString().PadLeft(2, '0') + ":" + ts.Seconds.ToString().PadLeft(2, '0');
         }
 
         public static int GetDuration(DateTime dtDynamic, DateTime dtStart)     // Static Method
         {
             TimeSpan ts = dtDynamic - dtStart;
-            // Same truncation as GetDurationString: 3725 s gives 125, not 3725. A negative span
-            // gives a negative result.
-            return ts.Minutes * 60 + ts.Seconds;
+            // Whole seconds, hours included. A negative span gives a negative result.
+            return (int)ts.TotalSeconds;
 
         }
 
@@ -122,9 +120,7 @@ namespace VELMEREX
             // Gut für einzeln aufgerufene CompareTo(Object)-Methode.
 
             if (obj1.dt == obj2.dt) return 0;
-            // As in the alert class, equality uses the whole DateTime but ordering uses only the
-            // time of day.
-            if (obj1.dt.TimeOfDay < obj2.dt.TimeOfDay) return -1;
+            if (obj1.dt < obj2.dt) return -1;
             else return 1;
         }
 
@@ -136,7 +132,7 @@ namespace VELMEREX
             // Gut für einzeln aufgerufene CompareTo(Object)-Methode.
 
             if (obj1.dt == obj2.dt) return 0;
-            if (obj1.dt.TimeOfDay < obj2.dt.TimeOfDay) return 1;
+            if (obj1.dt < obj2.dt) return 1;
             else return -1;
         }
 

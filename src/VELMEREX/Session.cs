@@ -124,6 +124,7 @@ namespace VELMEREX
 		    public Session()
 			{
 			    this.dt0 = DateTime.Now;
+				this.guid0 = System.Guid.NewGuid().ToString();
 				// A new session counts as changed, so it is treated as unsaved before its first
 				// save.
 				this.changed0 = true;

@@ -22,11 +22,11 @@ public class ObjectTests
     }
 
     [Fact]
-    public void DurationDropsTheHours()
+    public void DurationCountsTheHours()
     {
         DateTime end = T0.AddSeconds(3725);
-        Assert.Equal("02:05", FM200DataObject.GetDurationString(end, T0));
-        Assert.Equal(125, FM200DataObject.GetDuration(end, T0));
+        Assert.Equal("62:05", FM200DataObject.GetDurationString(end, T0));
+        Assert.Equal(3725, FM200DataObject.GetDuration(end, T0));
     }
 
     [Fact]
@@ -67,6 +67,7 @@ public class ObjectTests
     public void SessionSavesAndLoadsValuesAndRefusesATornFile()
     {
         var session = new Session();
+        Assert.True(Guid.TryParse(session.Guid, out _));
         string file = Path.GetTempFileName();
         try
         {
