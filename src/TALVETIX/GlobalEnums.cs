@@ -60,14 +60,14 @@ namespace TALVETIX
 		/// e.g. SRATE_1600 is 1600 and SRATE_12 is 12.
 		/// </summary>
 		SRATE_6 = 6,
-		SRATE_12 = 0xC,
-		SRATE_25 = 0x19,
-		SRATE_50 = 0x32,
-		SRATE_100 = 0x64,
-		SRATE_200 = 0xC8,
-		SRATE_400 = 0x190,
-		SRATE_800 = 0x320,
-		SRATE_1600 = 0x640,
+		SRATE_12 = 12,
+		SRATE_25 = 25,
+		SRATE_50 = 50,
+		SRATE_100 = 100,
+		SRATE_200 = 200,
+		SRATE_400 = 400,
+		SRATE_800 = 800,
+		SRATE_1600 = 1600,
 		_3_33_Hz = 3,
 		_2_Hz = 2,
 		_1_Hz = 1
