@@ -87,29 +87,28 @@ namespace TALVETIX
         /// not reorder or trim.
         /// </summary>
         public static byte[] _tokens_Pre_1 = {
-								         (byte)255,
-								         (byte)255,
-								         (byte)255,
-								         (byte)255,
-								         (byte)255
+								         255,
+								         255,
+								         255,
+								         255,
+								         255
 								         };
 
         public static byte[] _tokens_Pre_2 = {
-								         (byte)242,
-								         (byte)255,
-								         (byte)255,
-								         (byte)198
+								         242,
+								         255,
+								         255,
+								         198
 								         };
 
         /// <summary>
-        /// First byte switches the device to PC mode; unchecked keeps the cast of -72 legal, giving
-        /// byte 184.
+        /// First byte switches the device to PC mode.
         /// </summary>
         public static byte[] _tokens_Post = {
-								         unchecked((byte)-72),//set device to PC mode
-								         (byte)0,
-								         (byte)0,
-								         (byte)0
+								         184,//set device to PC mode
+								         0,
+								         0,
+								         0
 								         };
 
         // Auswahl der Baudraten für erstmaliges Verbinden und Einmessen FM200 (und S4)
