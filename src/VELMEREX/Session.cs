@@ -11,22 +11,22 @@ namespace VELMEREX
 	{
 		#region -- Member Variables --
 		
-		private DateTime dt0;        //timestamp
-		private string guid0;		//string containing the GUID
-		private bool changed0;       //can be used to ensure we are prompted to save the session state when closing the app.
-		private string name0;      //session name
-		private string filename0;   //name of file to serialze to.
-		private TALVETIX.GlobalUnits unit0;
-		private TALVETIX.GlobalLevel level0;
+		private DateTime timestamp;        //timestamp
+		private string guid;		//string containing the GUID
+		private bool changed;       //can be used to ensure we are prompted to save the session state when closing the app.
+		private string name;      //session name
+		private string filename;   //name of file to serialze to.
+		private TALVETIX.GlobalUnits unit;
+		private TALVETIX.GlobalLevel level;
 		private DateTime startTime;   //timestamp of logging trigger start
 		private DateTime stopTime;     //timestamp of logging trigger stop
-		private int duration0;   //logging duration in secs
-		private TALVETIX.GlobalStartTrigger trigger0;
-		private double threshold0;  //threshold value for logging to be initiated
-		private TALVETIX.GlobalAlertType alerttype0;
-		private double lowqlimit0;
-		private double highqlimit0;
-		private double fraclimit0;
+		private int duration;   //logging duration in secs
+		private TALVETIX.GlobalStartTrigger trigger;
+		private double threshold;  //threshold value for logging to be initiated
+		private TALVETIX.GlobalAlertType alerttype;
+		private double lowqlimit;
+		private double highqlimit;
+		private double fraclimit;
 
 		#endregion
 		
@@ -35,37 +35,37 @@ namespace VELMEREX
 		/** getters, setters, add/remove and other convenience methods **/		
 		public DateTime Timestamp
 		{
-			get { return dt0; }
-			set { dt0 = value; }
+			get { return timestamp; }
+			set { timestamp = value; }
 		}
 		public string Guid
 		{
-			get { return guid0; }
+			get { return guid; }
 		}
 		public bool Changed
 		{
-			get { return changed0; }
-			set { changed0 = value; }
+			get { return changed; }
+			set { changed = value; }
 		}
 		public string Name
 		{
-			get { return name0; }
-			set { name0 = value; }
+			get { return name; }
+			set { name = value; }
 		}		
 		public string Filename
 		{
-			get { return filename0; }
-			set { filename0 = value; }
+			get { return filename; }
+			set { filename = value; }
 		}		
 		public TALVETIX.GlobalUnits Unit
 		{
-			get { return unit0; }
-			set { unit0 = value; }
+			get { return unit; }
+			set { unit = value; }
 		}
 		public TALVETIX.GlobalLevel Level
 		{
-			get { return level0; }
-			set { level0 = value; }
+			get { return level; }
+			set { level = value; }
 		}		
 		public DateTime StartTime
 		{
@@ -79,38 +79,38 @@ namespace VELMEREX
 		}
 		public int Duration
 		{
-			get { return duration0; }
-			set { duration0 = value; }
+			get { return duration; }
+			set { duration = value; }
 		}
 		public TALVETIX.GlobalStartTrigger Trigger
 		{
-			get { return trigger0; }
-			set { trigger0 = value; }
+			get { return trigger; }
+			set { trigger = value; }
 		}
 		public double Threshold
 		{
-			get { return threshold0; }
-			set { threshold0 = value; }
+			get { return threshold; }
+			set { threshold = value; }
 		}
 		public TALVETIX.GlobalAlertType AlertType
 		{
-			get { return alerttype0; }
-			set { alerttype0 = value; }
+			get { return alerttype; }
+			set { alerttype = value; }
 		}
 		public double MinLevel
 		{
-			get { return lowqlimit0; }
-			set { lowqlimit0 = value; }
+			get { return lowqlimit; }
+			set { lowqlimit = value; }
 		}
 		public double MaxLevel
 		{
-			get { return highqlimit0; }
-			set { highqlimit0 = value; }
+			get { return highqlimit; }
+			set { highqlimit = value; }
 		}
 		public double FracLevel
 		{
-			get { return fraclimit0; }
-			set { fraclimit0 = value; }
+			get { return fraclimit; }
+			set { fraclimit = value; }
 		}
 		
 		#endregion
@@ -123,28 +123,28 @@ namespace VELMEREX
 		 **/
 		    public Session()
 			{
-			    this.dt0 = DateTime.Now;
-				this.guid0 = System.Guid.NewGuid().ToString();
+			    this.timestamp = DateTime.Now;
+				this.guid = System.Guid.NewGuid().ToString();
 				// A new session counts as changed, so it is treated as unsaved before its first
 				// save.
-				this.changed0 = true;
+				this.changed = true;
 				
-				this.name0 = "default.reg";
-				this.filename0 = "default.reg";
-				this.unit0 = TALVETIX.GlobalUnits.inches;
-				this.level0 = TALVETIX.GlobalLevel.Standard;
+				this.name = "default.reg";
+				this.filename = "default.reg";
+				this.unit = TALVETIX.GlobalUnits.inches;
+				this.level = TALVETIX.GlobalLevel.Standard;
 				this.startTime = DateTime.Now;
 				// Stop time is start time plus the 600 second default duration. Each reads
 				// DateTime.Now separately, so the two can differ by a few ticks.
 				this.stopTime = DateTime.Now.AddSeconds(600);
-				this.duration0 = 600; //seconds
-				this.trigger0 = TALVETIX.GlobalStartTrigger.manual;
-				this.threshold0 = 0.5;
-				this.alerttype0 = TALVETIX.GlobalAlertType.danger;
+				this.duration = 600; //seconds
+				this.trigger = TALVETIX.GlobalStartTrigger.manual;
+				this.threshold = 0.5;
+				this.alerttype = TALVETIX.GlobalAlertType.danger;
 								
-				this.lowqlimit0 = 4;
-				this.highqlimit0 = 5;
-				this.fraclimit0 = 6;
+				this.lowqlimit = 4;
+				this.highqlimit = 5;
+				this.fraclimit = 6;
 			}
 		
 		/**
